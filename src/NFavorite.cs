@@ -1,0 +1,9 @@
+using System;
+
+namespace RALNORA
+{
+    [Serializable]
+    public class NFavorite
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace RALNORA
+{
+    [Serializable]
+    public class NMenus
+    {
+        public int MenuID;
+        public string MenuName;
+    }
+}

@@ -1,0 +1,39 @@
+namespace RALNORA
+{
+    public enum enumAck
+    {
+        AckConnectionConnect,
+        AckConnectionDisconnect,
+        AckChatConnect,
+        AckChatDisconnect,
+        AckChatSend,
+        AckChatReceiveMsg,
+        AckCustomerSignUp,
+        AckCustomerSignIn,
+        AckCustomerSignOut,
+        AckCustomerDelete,
+        AckCustomerGetInfo,
+        AckBookingAdd,
+        AckBookingCancel,
+        AckBookingDelete,
+        AckBookingEdit,
+        AckFavoriteAdd,
+        AckFavoriteDelete,
+        AckFeedbackAdd,
+        AckMenusSearch,
+        AckMenuItemsSearch,
+        AckOrderAdd,
+        AckGetGenres,
+        AckGetTVChannels,
+        AckGetACTemp,
+        AckSendVotes,
+        AckDisableModule,
+        AckSignOutCustomer,
+        AckGetStatus,
+        AckLocalConnection,
+        AckAdminConnection,
+        AckCallWaiter,
+        AckMaleWC,
+        AckFemaleWC
+    }
+}

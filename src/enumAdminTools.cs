@@ -1,0 +1,11 @@
+namespace RALNORA
+{
+    public enum enumAdminTools
+    {
+        DisableModule,
+        SignOutCustomer,
+        GetStatus,
+        LocalConnection,
+        AdminConnection
+    }
+}

@@ -1,0 +1,10 @@
+namespace RALNORA
+{
+    public enum enumBooking
+    {
+        BookingAdd,
+        BookingCancel,
+        BookingDelete,
+        BookingEdit
+    }
+}

@@ -1,0 +1,10 @@
+namespace RALNORA
+{
+    public enum enumChat
+    {
+        ChatConnect,
+        ChatDisconnect,
+        ChatSend,
+        ChatReceiveMsg
+    }
+}

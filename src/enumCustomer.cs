@@ -1,0 +1,11 @@
+namespace RALNORA
+{
+    public enum enumCustomer
+    {
+        CustomerSignUp,
+        CustomerSignIn,
+        CustomerSignOut,
+        CustomerDelete,
+        CustomerGetInfo
+    }
+}

@@ -1,0 +1,8 @@
+namespace RALNORA
+{
+    public enum enumFavorite
+    {
+        FavoriteAdd,
+        FavoriteDelete
+    }
+}

@@ -1,0 +1,13 @@
+namespace RALNORA
+{
+    public enum enumModules
+    {
+        Chat,
+        CheckOut,
+        Games,
+        Internet,
+        Memoire,
+        Personalization,
+        Menu
+    }
+}

@@ -1,0 +1,7 @@
+namespace RALNORA
+{
+    public enum enumMusic
+    {
+        Lyrics
+    }
+}

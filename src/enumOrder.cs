@@ -1,0 +1,8 @@
+namespace RALNORA
+{
+    public enum enumOrder
+    {
+        OrderAdd,
+        OrderGet
+    }
+}

@@ -1,0 +1,10 @@
+namespace RALNORA
+{
+    public enum enumPersonalization
+    {
+        GetGenres,
+        GetTVChannels,
+        GetACTemp,
+        SendVotes
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALNORA
+{
+    public enum enumRequests
+    {
+        CallWaiter,
+        MaleWC,
+        FemaleWC
+    }
+}
