@@ -29,6 +29,8 @@ namespace RALNORA
             string strHostName = Dns.GetHostName();
             IPAddress[] arrIPAddress = Dns.GetHostAddresses(strHostName);
             var vIP = arrIPAddress.Where(ip => ip.ToString().StartsWith("192"));
+            if (vIP.ToList().Count.Equals(0))
+                vIP = arrIPAddress.Where(ip => ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork && !IPAddress.IsLoopback(ip));
 
             if (vIP.ToList().Count.Equals(0))
                 return null;

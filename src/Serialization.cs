@@ -11,8 +11,14 @@ namespace RALNORA
             MemoryStream ms = new MemoryStream();
 
             System.AppDomain.CurrentDomain.AssemblyResolve += new System.ResolveEventHandler(CurrentDomain_AssemblyResolve);
-            bf.Serialize(ms, msg);
-            System.AppDomain.CurrentDomain.AssemblyResolve -= new System.ResolveEventHandler(CurrentDomain_AssemblyResolve);
+            try
+            {
+                bf.Serialize(ms, msg);
+            }
+            finally
+            {
+                System.AppDomain.CurrentDomain.AssemblyResolve -= new System.ResolveEventHandler(CurrentDomain_AssemblyResolve);
+            }
             return ms;
         }
 
@@ -22,10 +28,17 @@ namespace RALNORA
             ms.Position = 0;
 
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new MsgBinder();
             System.AppDomain.CurrentDomain.AssemblyResolve += new System.ResolveEventHandler(CurrentDomain_AssemblyResolve);
-            object obj = (object)bf.Deserialize(ms);
-            System.AppDomain.CurrentDomain.AssemblyResolve -= new System.ResolveEventHandler(CurrentDomain_AssemblyResolve);
-            return obj;
+            try
+            {
+                object obj = (object)bf.Deserialize(ms);
+                return obj;
+            }
+            finally
+            {
+                System.AppDomain.CurrentDomain.AssemblyResolve -= new System.ResolveEventHandler(CurrentDomain_AssemblyResolve);
+            }
         }
 
         public static System.Reflection.Assembly CurrentDomain_AssemblyResolve(object sender, System.ResolveEventArgs args)
@@ -39,6 +52,28 @@ namespace RALNORA
             }
             catch { }
             return System.Reflection.Assembly.GetExecutingAssembly();
+        }
+
+        //A received stream may only make the message contracts and the framework types that they are made of.
+        private sealed class MsgBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override System.Type BindToType(string assemblyName, string typeName)
+            {
+                System.Type type = System.Type.GetType(typeName + ", " + assemblyName, false);
+                if (type == null || !IsAllowed(type))
+                    throw new System.Runtime.Serialization.SerializationException("Type not allowed in a message: " + typeName);
+                return type;
+            }
+
+            private static bool IsAllowed(System.Type type)
+            {
+                if (type.IsArray)
+                    return IsAllowed(type.GetElementType());
+                if (type.IsGenericType)
+                    return type.Namespace == "System.Collections.Generic" && System.Array.TrueForAll(type.GetGenericArguments(), IsAllowed);
+                return type.Assembly == typeof(Msg).Assembly || type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal)
+                    || type == typeof(System.DateTime) || type == typeof(System.TimeSpan) || type == typeof(System.Net.IPAddress);
+            }
         }
 	}
 }

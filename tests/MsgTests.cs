@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
+using System.Runtime.Serialization;
 using Xunit;
 
 namespace RALNORA
@@ -30,6 +31,9 @@ namespace RALNORA
             Assert.Equal(21, backOrder.CustomerID);
             Assert.Equal(2, backOrder.lstItems[12].MenuItemQuantity);
             Assert.Equal("no onions", backOrder.lstItems[12].MenuItemComment);
+
+            Msg foreign = new Msg(8000, 4) { enumMethod = enumOrder.OrderAdd, obj = new System.Text.StringBuilder("no onions") };
+            Assert.Throws<SerializationException>(() => Serialization.DeSerialize(Serialization.Serialize(foreign)));
         }
 
         [Fact]
@@ -54,7 +58,7 @@ namespace RALNORA
             IPAddress local = Msg.GetLocalIP();
             Msg msg = new Msg(8000, 4);
 
-            Assert.True(local == null || local.ToString().StartsWith("192"));
+            Assert.True(local == null || local.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
             Assert.Equal(local, msg.IP);
             Assert.Equal(8000, msg.port);
             Assert.Equal(4, msg.TableID);
