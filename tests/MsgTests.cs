@@ -58,7 +58,7 @@ namespace RALNORA
             IPAddress local = Msg.GetLocalIP();
             Msg msg = new Msg(8000, 4);
 
-            Assert.True(local == null || local.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
+            Assert.True(local == null || (local.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork && !IPAddress.IsLoopback(local)));
             Assert.Equal(local, msg.IP);
             Assert.Equal(8000, msg.port);
             Assert.Equal(4, msg.TableID);
