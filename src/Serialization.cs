@@ -32,8 +32,7 @@ namespace RALNORA
             System.AppDomain.CurrentDomain.AssemblyResolve += new System.ResolveEventHandler(CurrentDomain_AssemblyResolve);
             try
             {
-                object obj = (object)bf.Deserialize(ms);
-                return obj;
+                return bf.Deserialize(ms);
             }
             finally
             {
